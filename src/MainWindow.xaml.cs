@@ -29,6 +29,11 @@ namespace Wpf4SelectionTouchM
         /// </summary>
         string Seito;
         string kotae;
+        /// <summary>
+        /// Set once the question on screen has scored, and by the score screen, so a repeat tap
+        /// adds no point. Cleared when the next question is shown.
+        /// </summary>
+        bool Kaitozumi = false;
 
         public MainWindow()
         {
@@ -63,12 +68,14 @@ namespace Wpf4SelectionTouchM
                     // next tap shows question 1 and skips the welcome.
                     StartCLICK = 0;
                     Tokuten = 0;
+                    Kaitozumi = true;
                     break;
 
                 // Runs only for counts 1 to 10, because cases 0 and 11 are matched above.
                 case var @case when @case > 0:
                     {
                         MsgBox.Text = "";
+                        Kaitozumi = false;
                         // Next(2) returns only 0 or 1, so the default branch is never reached.
                         var rnd = new Random();
                         int RND = rnd.Next(2);
@@ -301,15 +308,19 @@ namespace Wpf4SelectionTouchM
         }
 
         /// <summary>
-        /// Nothing stops a second tap on the same question, so each repeat of the right letter adds
-        /// another point. That can push the final percentage past 100.
+        /// The right letter scores once per question: a repeat tap shows the message again but
+        /// adds no point.
         /// </summary>
         public void Kaito()
         {
             if (Seito == user)
             {
                 MsgBox.Text = "正解です！";
-                Tokuten = Tokuten + 1;
+                if (!Kaitozumi)
+                {
+                    Tokuten = Tokuten + 1;
+                }
+                Kaitozumi = true;
             }
             else
             {
