@@ -72,7 +72,7 @@ namespace Wpf4SelectionTouchM
                     break;
 
                 // Runs only for counts 1 to 10, because cases 0 and 11 are matched above.
-                case var @case when @case > 0:
+                case var count when count > 0:
                     {
                         MsgBox.Text = "";
                         Kaitozumi = false;
