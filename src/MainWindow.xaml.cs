@@ -78,8 +78,7 @@ namespace Wpf4SelectionTouchM
                         Kaitozumi = false;
                         // Next(2) returns only 0 or 1, so the default branch is never reached.
                         var rnd = new Random();
-                        int RND = rnd.Next(2);
-                        switch (RND)
+                        switch (rnd.Next(2))
                         {
                             case 0:
                                 {
